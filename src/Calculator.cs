@@ -636,7 +636,6 @@ namespace JalteLio.AstigmatismCalc.Forms
         private void SetActiveLens(Lens lens)
         {
             this.Cursor = Cursors.WaitCursor;
-            tabControl1.SelectedTab = tabInitial;
                 
             mActiveLens = lens;
             picProductImage.Image = mActiveLens.ProductImage;
@@ -654,6 +653,7 @@ namespace JalteLio.AstigmatismCalc.Forms
             // from being appended again on later lens changes.
             if (tabControl1.TabPages.Count == 2) // Check Count to prevent flickering...
                 ShowTabs(true);
+            tabControl1.SelectedTab = tabInitial;
 
             this.Cursor = Cursors.Default;
             // Every lens change clears both spectacle inputs and all results.
