@@ -245,7 +245,7 @@ namespace JalteLio.AstigmatismCalc.Forms
             this.LeftCompensatedContactRx.BackColor = System.Drawing.Color.Transparent;
             this.LeftCompensatedContactRx.BOZR = 0D;
             this.LeftCompensatedContactRx.Cylinder = 0D;
-            this.LeftCompensatedContactRx.Eye = JalteLio.Common.Classes.Statics.Eyes.Right;
+            this.LeftCompensatedContactRx.Eye = JalteLio.Common.Classes.Statics.Eyes.Left;
             this.LeftCompensatedContactRx.Name = "LeftCompensatedContactRx";
             this.LeftCompensatedContactRx.ShowHeaders = false;
             this.LeftCompensatedContactRx.Sphere = 0D;
@@ -349,7 +349,7 @@ namespace JalteLio.AstigmatismCalc.Forms
             this.LeftInitialContactRx.BackColor = System.Drawing.Color.Transparent;
             this.LeftInitialContactRx.BOZR = 0D;
             this.LeftInitialContactRx.Cylinder = 0D;
-            this.LeftInitialContactRx.Eye = JalteLio.Common.Classes.Statics.Eyes.Right;
+            this.LeftInitialContactRx.Eye = JalteLio.Common.Classes.Statics.Eyes.Left;
             this.LeftInitialContactRx.Name = "LeftInitialContactRx";
             this.LeftInitialContactRx.ShowHeaders = false;
             this.LeftInitialContactRx.Sphere = 0D;

@@ -493,6 +493,9 @@ namespace JalteLio.AstigmatismCalc.Forms
                     else
                         LeftOrientationAdjustment.Clear();
                 }
+                else
+                    // Leaving the orientation tab, Enter runs no calculation again.
+                    AcceptButton = null;
                 e.TabPage.ResumeLayout();
             }
             tabControl1.ResumeLayout();
@@ -619,13 +622,14 @@ namespace JalteLio.AstigmatismCalc.Forms
             }
             else
             {
-                // Only the search and product tabs remain, and print stays off until a lens is
-                // chosen.
+                // Only the search and product tabs remain, and print and brochure stay off until a
+                // lens is chosen.
                 tabControl1.TabPages.Clear();
                 tabControl1.TabPages.Add(tabSearch);
                 tabControl1.TabPages.Add(tabSelectProduct);
                 btnClear.Enabled = false;
                 btnPrint.Enabled = false;
+                btnBrochure.Enabled = false;
             }
         }
 

@@ -181,6 +181,8 @@ namespace JalteLio.AstigmatismCalc.Tests
             Orientate("Right", 10, direction);
             Assert.Equal("8.50 14.50 -1.00 -0.75 " + axis, Shown(Get<ContactRxControl>("RightCompensatedContactRx")));
             Assert.Equal("8.50 14.50   ", Shown(Get<ContactRxControl>("LeftCompensatedContactRx")));
+            Get<TabControl>("tabControl1").SelectedTab = Get<TabPage>("tabInitial");
+            Assert.Null(mForm.AcceptButton);
         }
 
         [Fact]
@@ -222,6 +224,7 @@ namespace JalteLio.AstigmatismCalc.Tests
             try
             {
                 Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+                Assert.False(Get<Button>("btnBrochure").Enabled);
                 Pick("picOasys");
                 Driver.Raise(mForm, "btnBrochure_Click");
                 for (int i = 0; i < 100 && (!File.Exists(opened) || File.ReadAllLines(opened).Length < 2); i++)
