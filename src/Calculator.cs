@@ -282,13 +282,13 @@ namespace JalteLio.AstigmatismCalc.Forms
                 { 5 , CalculatorResource.msgOASYSSpherical },       // Oasys
                 { 6 , CalculatorResource.msgADVANCESpherical },     // Advance
             };
-            string speros;
-            // For lens ids other than 4, 5 and 6, speros stays null, and Replace with null removes
-            // "<altlens>" from the message.
-            Spheres.TryGetValue(mActiveLens.Id, out speros);
+            string sphericalLens;
+            // For lens ids other than 4, 5 and 6, sphericalLens stays null, and Replace with null
+            // removes "<altlens>" from the message.
+            Spheres.TryGetValue(mActiveLens.Id, out sphericalLens);
 
             string msgNotAvailable = CalculatorResource.msgLensNotAvailable.Replace("<eye>",SpectacleRx.Eye.ToString().ToUpper());
-            string msgUseSpherical = CalculatorResource.msgTryAlternativeLens.Replace("<eye>", SpectacleRx.Eye.ToString().ToUpper()).Replace("<altlens>", speros);
+            string msgUseSpherical = CalculatorResource.msgTryAlternativeLens.Replace("<eye>", SpectacleRx.Eye.ToString().ToUpper()).Replace("<altlens>", sphericalLens);
 
             // The converted contact values stay displayed even when one of the warnings below is
             // shown.
