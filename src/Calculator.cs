@@ -196,8 +196,7 @@ namespace JalteLio.AstigmatismCalc.Forms
             {
                 foreach (LensParameter lensParam in LensParams.Items)
                 {
-                    IEnumerable<Lens> lens = mLenses.Items.Where(l => l.Id == lensParam.LensId);
-                    ListViewItem lstItem = lstLenses.Items.Add(lens.First().Description);
+                    ListViewItem lstItem = lstLenses.Items.Add(mLenses.Items.First(l => l.Id == lensParam.LensId).Description);
                     // The two-section format always shows a sign and two decimals: 1.5 gives
                     // "+1.50", -0.75 gives "-0.75", and 0 falls into the first section as "+0.00".
                     lstItem.SubItems.Add(lensParam.Sphere.ToString("+0.00;-0.00"));
